@@ -158,9 +158,9 @@ namespace DailyScreenshot
         }
 
         /// <summary>Get a translation equivalent to "You may only have a maximum of {{numbermax}} rules. Please reach out to me with what you need exactly and I'll add it. :-)"</summary>
-        public static string Config_Rules_RemoveRuleDisabled_Tooltip()
+        public static string Config_Rules_RemoveRuleDisabled_Tooltip(object numbermax)
         {
-            return I18n.GetByKey("Config.Rules.RemoveRuleDisabled.tooltip");
+            return I18n.GetByKey("Config.Rules.RemoveRuleDisabled.tooltip", new { numbermax = numbermax });
         }
 
         /// <summary>Get a translation equivalent to "Snapshot Rule Settings Above Rule"</summary>

@@ -30,7 +30,7 @@ namespace DailyScreenshot.Tests
             StartMod();
 
             var getters = typeof(I18n).GetMethods(BindingFlags.Public | BindingFlags.Static).Where(method => method.GetParameters().Length == 0).ToList();
-            Assert.Equal(222, getters.Count);
+            Assert.Equal(221, getters.Count);
             foreach (var getter in getters)
             {
                 string text = (string)getter.Invoke(null, null);
@@ -47,7 +47,7 @@ namespace DailyScreenshot.Tests
 
             Assert.Equal("A new version of 1.2.0 is available (you're using 1.1.0)", I18n.GmcmVersionMessage("1.2.0", "1.1.0"));
             Assert.Equal("[DEV ERROR] Rule 3 conflict with directory 3 for roaming purposes. Blank space for a starting new game will load and overlay. :)", I18n.Warning_SaveOverlap(3));
-            Assert.EndsWith("maximum of {{numbermax}} rules. Please reach out to me with what you need exactly and I'll add it. :-)", I18n.Config_Rules_RemoveRuleDisabled_Tooltip());
+            Assert.EndsWith("maximum of 5 rules. Please reach out to me with what you need exactly and I'll add it. :-)", I18n.Config_Rules_RemoveRuleDisabled_Tooltip(5));
         }
     }
 }
